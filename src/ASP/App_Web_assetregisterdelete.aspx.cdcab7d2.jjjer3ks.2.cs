@@ -23,7 +23,6 @@ namespace ASP {
     using System.Web.UI.WebControls.WebParts;
     using System.Data.SqlClient;
     using sybevan;
-    using System.Web.UI.WebControls.DataVisualization.Charting;
 
     public partial class assetregisterdelete_aspx : sybevan.assetregisterdelete, System.Web.SessionState.IRequiresSessionState, System.Web.IHttpHandler {
         

@@ -25,6 +25,12 @@ namespace ASP {
         /// </summary>
         private static object @__fileDependencies;
         
+        /// <summary>
+        /// The browser tracing helper's SetTraceData method, looked up once per application
+        /// domain. It stays null where the tracing assembly is absent.
+        /// </summary>
+        private static System.Reflection.MethodInfo __PageInspector_SetTraceDataMethod = ASP.assetregisterdelete_aspx.__PageInspector_LoadHelper("SetTraceData");
+        
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public assetregisterdelete_aspx() {
             string[] dependencies;
@@ -673,6 +679,25 @@ namespace ASP {
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label @__BuildControllblStaffname() {
+            System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Label();
+            // Page_Load writes the logged-in staff name into this label on every request.
+            this.lblStaffname = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "lblStaffname";
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "color:White");
+            object[] @__parameters = new object[] {
+                    ((object)(@__ctrl)),
+                    null,
+                    5559,
+                    104,
+                    false};
+            this.__PageInspector_SetTraceData(@__parameters);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl @__BuildControl__control24() {
             System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.LiteralControl(@"               
@@ -755,6 +780,47 @@ namespace ASP {
                     6311,
                     52,
                     true};
+            this.__PageInspector_SetTraceData(@__parameters);
+            return @__ctrl;
+        }
+        
+        /// <summary>
+        /// Opens the user dropdown whose toggle shows lblStaffname1. The parser numbered no control
+        /// between control26 and control27, so this literal is named after the one before it.
+        /// </summary>
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl @__BuildControl__control26a() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl(@"
+	<div class=""user-info-dropdown"">
+		<div class=""dropdown"">
+			<a class=""dropdown-toggle"" href=""#"" role=""button"" data-toggle=""dropdown"">
+				<span class=""user-icon""></span>
+				");
+            object[] @__parameters = new object[] {
+                    ((object)(@__ctrl)),
+                    null,
+                    6363,
+                    190,
+                    true};
+            this.__PageInspector_SetTraceData(@__parameters);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label @__BuildControllblStaffname1() {
+            System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Label();
+            // Page_Load writes the logged-in staff name into this label on every request.
+            this.lblStaffname1 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "lblStaffname1";
+            object[] @__parameters = new object[] {
+                    ((object)(@__ctrl)),
+                    null,
+                    6553,
+                    62,
+                    false};
             this.__PageInspector_SetTraceData(@__parameters);
             return @__ctrl;
         }
@@ -944,6 +1010,305 @@ namespace ASP {
                     true};
             this.__PageInspector_SetTraceData(@__parameters);
             return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlAnchor @__BuildControlA48() {
+            System.Web.UI.HtmlControls.HtmlAnchor @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlAnchor();
+            this.A48 = @__ctrl;
+            @__ctrl.ID = "A48";
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("class", "dropdown-item");
+            @__ctrl.HRef = "#";
+            System.Web.UI.LiteralControl @__ctrl1;
+            @__ctrl1 = this.@__BuildControl__control34();
+            System.Web.UI.IParserAccessor @__parser;
+            @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(@__ctrl1);
+            object[] @__parameters = new object[] {
+                    ((object)(@__ctrl)),
+                    null,
+                    7174,
+                    86,
+                    false};
+            this.__PageInspector_SetTraceData(@__parameters);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl @__BuildControl__control35() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl(@"
+					</div>
+				</div>
+			</div>
+		</div>
+	</div>
+	<div class=""left-side-bar"">
+		<div class=""menu-block customscroll"">
+			<div class=""sidebar-menu"">
+				<ul id=""accordion-menu"">
+					");
+            object[] @__parameters = new object[] {
+                    ((object)(@__ctrl)),
+                    null,
+                    7260,
+                    6433,
+                    true};
+            this.__PageInspector_SetTraceData(@__parameters);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlForm @__BuildControlform1() {
+            System.Web.UI.HtmlControls.HtmlForm @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlForm();
+            this.form1 = @__ctrl;
+            @__ctrl.ID = "form1";
+            System.Web.UI.LiteralControl @__ctrl1;
+            @__ctrl1 = this.@__BuildControl__control18();
+            System.Web.UI.IParserAccessor @__parser;
+            @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(@__ctrl1);
+            System.Web.UI.ScriptManager @__ctrl2;
+            @__ctrl2 = this.@__BuildControlScriptManager_1();
+            @__parser.AddParsedSubObject(@__ctrl2);
+            System.Web.UI.LiteralControl @__ctrl3;
+            @__ctrl3 = this.@__BuildControl__control19();
+            @__parser.AddParsedSubObject(@__ctrl3);
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl4;
+            @__ctrl4 = this.@__BuildControlSpan1();
+            @__parser.AddParsedSubObject(@__ctrl4);
+            System.Web.UI.LiteralControl @__ctrl5;
+            @__ctrl5 = this.@__BuildControl__control21();
+            @__parser.AddParsedSubObject(@__ctrl5);
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl6;
+            @__ctrl6 = this.@__BuildControlSpan2();
+            @__parser.AddParsedSubObject(@__ctrl6);
+            System.Web.UI.LiteralControl @__ctrl7;
+            @__ctrl7 = this.@__BuildControl__control23();
+            @__parser.AddParsedSubObject(@__ctrl7);
+            System.Web.UI.WebControls.Label @__ctrl8;
+            @__ctrl8 = this.@__BuildControllblStaffname();
+            @__parser.AddParsedSubObject(@__ctrl8);
+            System.Web.UI.LiteralControl @__ctrl9;
+            @__ctrl9 = this.@__BuildControl__control24();
+            @__parser.AddParsedSubObject(@__ctrl9);
+            System.Web.UI.WebControls.LinkButton @__ctrl10;
+            @__ctrl10 = this.@__BuildControllinkLogout();
+            @__parser.AddParsedSubObject(@__ctrl10);
+            System.Web.UI.LiteralControl @__ctrl11;
+            @__ctrl11 = this.@__BuildControl__control26();
+            @__parser.AddParsedSubObject(@__ctrl11);
+            System.Web.UI.LiteralControl @__ctrl12;
+            @__ctrl12 = this.@__BuildControl__control26a();
+            @__parser.AddParsedSubObject(@__ctrl12);
+            System.Web.UI.WebControls.Label @__ctrl13;
+            @__ctrl13 = this.@__BuildControllblStaffname1();
+            @__parser.AddParsedSubObject(@__ctrl13);
+            System.Web.UI.LiteralControl @__ctrl14;
+            @__ctrl14 = this.@__BuildControl__control27();
+            @__parser.AddParsedSubObject(@__ctrl14);
+            System.Web.UI.HtmlControls.HtmlAnchor @__ctrl15;
+            @__ctrl15 = this.@__BuildControlA17();
+            @__parser.AddParsedSubObject(@__ctrl15);
+            System.Web.UI.LiteralControl @__ctrl16;
+            @__ctrl16 = this.@__BuildControl__control29();
+            @__parser.AddParsedSubObject(@__ctrl16);
+            System.Web.UI.HtmlControls.HtmlAnchor @__ctrl17;
+            @__ctrl17 = this.@__BuildControlA38();
+            @__parser.AddParsedSubObject(@__ctrl17);
+            System.Web.UI.LiteralControl @__ctrl18;
+            @__ctrl18 = this.@__BuildControl__control31();
+            @__parser.AddParsedSubObject(@__ctrl18);
+            System.Web.UI.HtmlControls.HtmlAnchor @__ctrl19;
+            @__ctrl19 = this.@__BuildControlA39();
+            @__parser.AddParsedSubObject(@__ctrl19);
+            System.Web.UI.LiteralControl @__ctrl20;
+            @__ctrl20 = this.@__BuildControl__control33();
+            @__parser.AddParsedSubObject(@__ctrl20);
+            System.Web.UI.HtmlControls.HtmlAnchor @__ctrl21;
+            @__ctrl21 = this.@__BuildControlA48();
+            @__parser.AddParsedSubObject(@__ctrl21);
+            System.Web.UI.LiteralControl @__ctrl22;
+            @__ctrl22 = this.@__BuildControl__control35();
+            @__parser.AddParsedSubObject(@__ctrl22);
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl23;
+            @__ctrl23 = this.@__BuildControlLi3();
+            @__parser.AddParsedSubObject(@__ctrl23);
+            System.Web.UI.LiteralControl @__ctrl24;
+            @__ctrl24 = this.@__BuildControl__control61();
+            @__parser.AddParsedSubObject(@__ctrl24);
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl25;
+            @__ctrl25 = this.@__BuildControlLi5();
+            @__parser.AddParsedSubObject(@__ctrl25);
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl26;
+            @__ctrl26 = this.@__BuildControldd6();
+            @__parser.AddParsedSubObject(@__ctrl26);
+            System.Web.UI.LiteralControl @__ctrl27;
+            @__ctrl27 = this.@__BuildControl__control159();
+            @__parser.AddParsedSubObject(@__ctrl27);
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl28;
+            @__ctrl28 = this.@__BuildControldd7();
+            @__parser.AddParsedSubObject(@__ctrl28);
+            System.Web.UI.LiteralControl @__ctrl29;
+            @__ctrl29 = this.@__BuildControl__control167();
+            @__parser.AddParsedSubObject(@__ctrl29);
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl30;
+            @__ctrl30 = this.@__BuildControldd8();
+            @__parser.AddParsedSubObject(@__ctrl30);
+            System.Web.UI.LiteralControl @__ctrl31;
+            @__ctrl31 = this.@__BuildControl__control175();
+            @__parser.AddParsedSubObject(@__ctrl31);
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl32;
+            @__ctrl32 = this.@__BuildControldd9();
+            @__parser.AddParsedSubObject(@__ctrl32);
+            System.Web.UI.LiteralControl @__ctrl33;
+            @__ctrl33 = this.@__BuildControl__control183();
+            @__parser.AddParsedSubObject(@__ctrl33);
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl34;
+            @__ctrl34 = this.@__BuildControldd10();
+            @__parser.AddParsedSubObject(@__ctrl34);
+            System.Web.UI.LiteralControl @__ctrl35;
+            @__ctrl35 = this.@__BuildControl__control191();
+            @__parser.AddParsedSubObject(@__ctrl35);
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl36;
+            @__ctrl36 = this.@__BuildControldd11();
+            @__parser.AddParsedSubObject(@__ctrl36);
+            System.Web.UI.LiteralControl @__ctrl37;
+            @__ctrl37 = this.@__BuildControl__control227();
+            @__parser.AddParsedSubObject(@__ctrl37);
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl38;
+            @__ctrl38 = this.@__BuildControldd12();
+            @__parser.AddParsedSubObject(@__ctrl38);
+            System.Web.UI.LiteralControl @__ctrl39;
+            @__ctrl39 = this.@__BuildControl__control245();
+            @__parser.AddParsedSubObject(@__ctrl39);
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl40;
+            @__ctrl40 = this.@__BuildControlLi4();
+            @__parser.AddParsedSubObject(@__ctrl40);
+            System.Web.UI.LiteralControl @__ctrl41;
+            @__ctrl41 = this.@__BuildControl__control261();
+            @__parser.AddParsedSubObject(@__ctrl41);
+            System.Web.UI.LiteralControl @__ctrl42;
+            @__ctrl42 = this.@__BuildControl__control262();
+            @__parser.AddParsedSubObject(@__ctrl42);
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl43;
+            @__ctrl43 = this.@__BuildControldivpassword();
+            @__parser.AddParsedSubObject(@__ctrl43);
+            System.Web.UI.LiteralControl @__ctrl44;
+            @__ctrl44 = this.@__BuildControl__control266();
+            @__parser.AddParsedSubObject(@__ctrl44);
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl45;
+            @__ctrl45 = this.@__BuildControldivfilter();
+            @__parser.AddParsedSubObject(@__ctrl45);
+            System.Web.UI.LiteralControl @__ctrl46;
+            @__ctrl46 = this.@__BuildControl__control275();
+            @__parser.AddParsedSubObject(@__ctrl46);
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl47;
+            @__ctrl47 = this.@__BuildControldivshow();
+            @__parser.AddParsedSubObject(@__ctrl47);
+            System.Web.UI.LiteralControl @__ctrl48;
+            @__ctrl48 = this.@__BuildControl__control279();
+            @__parser.AddParsedSubObject(@__ctrl48);
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl49;
+            @__ctrl49 = this.@__BuildControldivtrData();
+            @__parser.AddParsedSubObject(@__ctrl49);
+            System.Web.UI.LiteralControl @__ctrl50;
+            @__ctrl50 = this.@__BuildControl__control367();
+            @__parser.AddParsedSubObject(@__ctrl50);
+            System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl51;
+            @__ctrl51 = this.@__BuildControlHidden1();
+            @__parser.AddParsedSubObject(@__ctrl51);
+            System.Web.UI.LiteralControl @__ctrl52;
+            @__ctrl52 = this.@__BuildControl__control368();
+            @__parser.AddParsedSubObject(@__ctrl52);
+            System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl53;
+            @__ctrl53 = this.@__BuildControlHidden2();
+            @__parser.AddParsedSubObject(@__ctrl53);
+            System.Web.UI.LiteralControl @__ctrl54;
+            @__ctrl54 = this.@__BuildControl__control369();
+            @__parser.AddParsedSubObject(@__ctrl54);
+            System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl55;
+            @__ctrl55 = this.@__BuildControlHidden3();
+            @__parser.AddParsedSubObject(@__ctrl55);
+            System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl56;
+            @__ctrl56 = this.@__BuildControlHidden4();
+            @__parser.AddParsedSubObject(@__ctrl56);
+            System.Web.UI.WebControls.Panel @__ctrl57;
+            @__ctrl57 = this.@__BuildControlPanel1();
+            @__parser.AddParsedSubObject(@__ctrl57);
+            System.Web.UI.LiteralControl @__ctrl58;
+            @__ctrl58 = this.@__BuildControl__control370();
+            @__parser.AddParsedSubObject(@__ctrl58);
+            object[] @__parameters = new object[] {
+                    ((object)(@__ctrl)),
+                    null,
+                    4531,
+                    65233,
+                    false};
+            this.__PageInspector_SetTraceData(@__parameters);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl @__BuildControl__control371() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl(@"
+</body>
+</html>
+");
+            object[] @__parameters = new object[] {
+                    ((object)(@__ctrl)),
+                    null,
+                    69764,
+                    19,
+                    true};
+            this.__PageInspector_SetTraceData(@__parameters);
+            return @__ctrl;
+        }
+        
+        /// <summary>
+        /// Builds the whole page: the doctype, the head, the body with its form, and the closing
+        /// tags, in the order they are written out.
+        /// </summary>
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void @__BuildControlTree(assetregisterdelete_aspx @__ctrl) {
+            System.Web.UI.LiteralControl @__ctrl1;
+            @__ctrl1 = this.@__BuildControl__control2();
+            System.Web.UI.IParserAccessor @__parser;
+            @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(@__ctrl1);
+            System.Web.UI.HtmlControls.HtmlHead @__ctrl2;
+            @__ctrl2 = this.@__BuildControlHead1();
+            @__parser.AddParsedSubObject(@__ctrl2);
+            System.Web.UI.LiteralControl @__ctrl3;
+            @__ctrl3 = this.@__BuildControl__control17();
+            @__parser.AddParsedSubObject(@__ctrl3);
+            System.Web.UI.HtmlControls.HtmlForm @__ctrl4;
+            @__ctrl4 = this.@__BuildControlform1();
+            @__parser.AddParsedSubObject(@__ctrl4);
+            System.Web.UI.LiteralControl @__ctrl5;
+            @__ctrl5 = this.@__BuildControl__control371();
+            @__parser.AddParsedSubObject(@__ctrl5);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override void FrameworkInitialize() {
+            base.FrameworkInitialize();
+            this.@__BuildControlTree(this);
+            this.AddWrappedFileDependencies(ASP.assetregisterdelete_aspx.@__fileDependencies);
+            this.Request.ValidateInput();
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public override int GetTypeHashCode() {
+            return 1580532815;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public override void ProcessRequest(System.Web.HttpContext context) {
+            base.ProcessRequest(context);
         }
     }
 }

@@ -35,6 +35,164 @@ public partial class assetregisterdelete_aspx : global::sybevan.assetregisterdel
     }
     
     [System.Diagnostics.DebuggerNonUserCode()]
+    private System.Web.UI.LiteralControl __BuildControl__control152() {
+        System.Web.UI.LiteralControl __ctrl;
+        __ctrl = new System.Web.UI.LiteralControl();
+        __ctrl.Text = "\r\n\t\t\t\t\t\t<a href=\"javascript:;\" class=\"dropdown-toggle\">\r\n\t\t\t\t\t\t\t<span class=\"micon dw dw-apartment\"></span><span class=\"mtext\">Asset Register</span>\r\n\t\t\t\t\t\t</a>\r\n\t\t\t\t\t\t<ul class=\"submenu\">\r\n\t\t\t\t\t\t\t<li>";
+        object[] __traceData = new object[5];
+        __traceData[0] = __ctrl;
+        __traceData[2] = 21871;
+        __traceData[3] = 208;
+        __traceData[4] = true;
+        this.__PageInspector_SetTraceData(__traceData);
+        return __ctrl;
+    }
+    
+    [System.Diagnostics.DebuggerNonUserCode()]
+    private System.Web.UI.LiteralControl __BuildControl__control153() {
+        System.Web.UI.LiteralControl __ctrl;
+        __ctrl = new System.Web.UI.LiteralControl();
+        __ctrl.Text = "<span class=\"micon dw dw-edit2\">   Data Entry</span>";
+        object[] __traceData = new object[5];
+        __traceData[0] = __ctrl;
+        __traceData[2] = 22131;
+        __traceData[3] = 52;
+        __traceData[4] = true;
+        this.__PageInspector_SetTraceData(__traceData);
+        return __ctrl;
+    }
+    
+    [System.Diagnostics.DebuggerNonUserCode()]
+    private System.Web.UI.HtmlControls.HtmlAnchor __BuildControlA6() {
+        System.Web.UI.HtmlControls.HtmlAnchor __ctrl;
+        __ctrl = new System.Web.UI.HtmlControls.HtmlAnchor();
+        this.A6 = __ctrl;
+        __ctrl.ID = "A6";
+        __ctrl.HRef = "#";
+
+        System.Web.UI.LiteralControl __ctrl1 = this.__BuildControl__control153();
+        System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+        __parser.AddParsedSubObject(__ctrl1);
+        object[] __traceData = new object[5];
+        __traceData[0] = __ctrl;
+        __traceData[2] = 22079;
+        __traceData[3] = 108;
+        __traceData[4] = false;
+        this.__PageInspector_SetTraceData(__traceData);
+        return __ctrl;
+    }
+    
+    [System.Diagnostics.DebuggerNonUserCode()]
+    private System.Web.UI.LiteralControl __BuildControl__control154() {
+        System.Web.UI.LiteralControl __ctrl;
+        __ctrl = new System.Web.UI.LiteralControl();
+        __ctrl.Text = "</li>\r\n                            <li>";
+        object[] __traceData = new object[5];
+        __traceData[0] = __ctrl;
+        __traceData[2] = 22187;
+        __traceData[3] = 39;
+        __traceData[4] = true;
+        this.__PageInspector_SetTraceData(__traceData);
+        return __ctrl;
+    }
+    
+    [System.Diagnostics.DebuggerNonUserCode()]
+    private System.Web.UI.LiteralControl __BuildControl__control155() {
+        System.Web.UI.LiteralControl __ctrl;
+        __ctrl = new System.Web.UI.LiteralControl();
+        __ctrl.Text = "<span class=\"micon dw dw-edit2\">   Data Updation</span>";
+        object[] __traceData = new object[5];
+        __traceData[0] = __ctrl;
+        __traceData[2] = 22282;
+        __traceData[3] = 55;
+        __traceData[4] = true;
+        this.__PageInspector_SetTraceData(__traceData);
+        return __ctrl;
+    }
+    
+    [System.Diagnostics.DebuggerNonUserCode()]
+    private System.Web.UI.HtmlControls.HtmlAnchor __BuildControlA23() {
+        System.Web.UI.HtmlControls.HtmlAnchor __ctrl;
+        __ctrl = new System.Web.UI.HtmlControls.HtmlAnchor();
+        this.A23 = __ctrl;
+        __ctrl.ID = "A23";
+        __ctrl.HRef = "#";
+
+        System.Web.UI.LiteralControl __ctrl1 = this.__BuildControl__control155();
+        System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+        __parser.AddParsedSubObject(__ctrl1);
+        object[] __traceData = new object[5];
+        __traceData[0] = __ctrl;
+        __traceData[2] = 22226;
+        __traceData[3] = 115;
+        __traceData[4] = false;
+        this.__PageInspector_SetTraceData(__traceData);
+        return __ctrl;
+    }
+    
+    [System.Diagnostics.DebuggerNonUserCode()]
+    private System.Web.UI.LiteralControl __BuildControl__control156() {
+        System.Web.UI.LiteralControl __ctrl;
+        __ctrl = new System.Web.UI.LiteralControl();
+        __ctrl.Text = "</li>\r\n\t\t\t\t\t\t\t<li>";
+        object[] __traceData = new object[5];
+        __traceData[0] = __ctrl;
+        __traceData[2] = 22341;
+        __traceData[3] = 18;
+        __traceData[4] = true;
+        this.__PageInspector_SetTraceData(__traceData);
+        return __ctrl;
+    }
+    
+    [System.Diagnostics.DebuggerNonUserCode()]
+    private System.Web.UI.LiteralControl __BuildControl__control157() {
+        System.Web.UI.LiteralControl __ctrl;
+        __ctrl = new System.Web.UI.LiteralControl();
+        __ctrl.Text = "<span class=\"micon dw dw-invoice\">   Report</span>";
+        object[] __traceData = new object[5];
+        __traceData[0] = __ctrl;
+        __traceData[2] = 22409;
+        __traceData[3] = 50;
+        __traceData[4] = true;
+        this.__PageInspector_SetTraceData(__traceData);
+        return __ctrl;
+    }
+    
+    [System.Diagnostics.DebuggerNonUserCode()]
+    private System.Web.UI.HtmlControls.HtmlAnchor __BuildControlA13() {
+        System.Web.UI.HtmlControls.HtmlAnchor __ctrl;
+        __ctrl = new System.Web.UI.HtmlControls.HtmlAnchor();
+        this.A13 = __ctrl;
+        __ctrl.ID = "A13";
+        __ctrl.HRef = "#";
+
+        System.Web.UI.LiteralControl __ctrl1 = this.__BuildControl__control157();
+        System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+        __parser.AddParsedSubObject(__ctrl1);
+        object[] __traceData = new object[5];
+        __traceData[0] = __ctrl;
+        __traceData[2] = 22359;
+        __traceData[3] = 104;
+        __traceData[4] = false;
+        this.__PageInspector_SetTraceData(__traceData);
+        return __ctrl;
+    }
+    
+    [System.Diagnostics.DebuggerNonUserCode()]
+    private System.Web.UI.LiteralControl __BuildControl__control158() {
+        System.Web.UI.LiteralControl __ctrl;
+        __ctrl = new System.Web.UI.LiteralControl();
+        __ctrl.Text = "</li>\r\n\t\t\t\t\t\t\t\r\n\t\t\t\t\t\t\t\r\n\t\t\t\t\t\t</ul>\r\n\t\t\t\t\t";
+        object[] __traceData = new object[5];
+        __traceData[0] = __ctrl;
+        __traceData[2] = 22463;
+        __traceData[3] = 43;
+        __traceData[4] = true;
+        this.__PageInspector_SetTraceData(__traceData);
+        return __ctrl;
+    }
+    
+    [System.Diagnostics.DebuggerNonUserCode()]
     private System.Web.UI.LiteralControl __BuildControl__control159() {
         System.Web.UI.LiteralControl __ctrl;
         __ctrl = new System.Web.UI.LiteralControl();

@@ -23,6 +23,471 @@ namespace ASP {
     public partial class assetregisterdelete_aspx : sybevan.assetregisterdelete, System.Web.SessionState.IRequiresSessionState, System.Web.IHttpHandler {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.DataBoundLiteralControl __BuildControl__control295() {
+            System.Web.UI.DataBoundLiteralControl __ctrl = new System.Web.UI.DataBoundLiteralControl(2, 1);
+            __ctrl.TemplateControl = this;
+            __ctrl.SetStaticString(0, "\r\n                                            ");
+            __ctrl.SetStaticString(1, "\r\n                                        ");
+            __ctrl.DataBinding += this.__DataBind__control295;
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 45571, 68, false });
+            return __ctrl;
+        }
+        
+        public void __DataBind__control295(object sender, System.EventArgs e) {
+            System.Web.UI.DataBoundLiteralControl target = ((System.Web.UI.DataBoundLiteralControl)(sender));
+            System.Web.UI.IDataItemContainer container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
+            target.SetDataBoundString(0, Convert.ToString(this.Eval("record_id"), System.Globalization.CultureInfo.CurrentCulture));
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control294(System.Web.UI.Control __ctrl) {
+            System.Web.UI.DataBoundLiteralControl __ctrl1 = this.__BuildControl__control295();
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(__ctrl1);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TemplateField __BuildControl__control293() {
+            System.Web.UI.WebControls.TemplateField __ctrl = new System.Web.UI.WebControls.TemplateField();
+            __ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control294), null);
+            __ctrl.HeaderText = "Record ID";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.DataBoundLiteralControl __BuildControl__control298() {
+            System.Web.UI.DataBoundLiteralControl __ctrl = new System.Web.UI.DataBoundLiteralControl(2, 1);
+            __ctrl.TemplateControl = this;
+            __ctrl.SetStaticString(0, "\r\n                                            ");
+            __ctrl.SetStaticString(1, "\r\n                                        ");
+            __ctrl.DataBinding += this.__DataBind__control298;
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 46521, 68, false });
+            return __ctrl;
+        }
+        
+        public void __DataBind__control298(object sender, System.EventArgs e) {
+            System.Web.UI.DataBoundLiteralControl target = ((System.Web.UI.DataBoundLiteralControl)(sender));
+            System.Web.UI.IDataItemContainer container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
+            target.SetDataBoundString(0, Convert.ToString(this.Eval("category"), System.Globalization.CultureInfo.CurrentCulture));
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control297(System.Web.UI.Control __ctrl) {
+            System.Web.UI.DataBoundLiteralControl __ctrl1 = this.__BuildControl__control298();
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(__ctrl1);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TemplateField __BuildControl__control296() {
+            System.Web.UI.WebControls.TemplateField __ctrl = new System.Web.UI.WebControls.TemplateField();
+            __ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control297), null);
+            __ctrl.HeaderText = "Category";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.DataBoundLiteralControl __BuildControl__control301() {
+            System.Web.UI.DataBoundLiteralControl __ctrl = new System.Web.UI.DataBoundLiteralControl(2, 1);
+            __ctrl.TemplateControl = this;
+            __ctrl.SetStaticString(0, "\r\n                                            ");
+            __ctrl.SetStaticString(1, "\r\n                                        ");
+            __ctrl.DataBinding += this.__DataBind__control301;
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 47471, 68, false });
+            return __ctrl;
+        }
+        
+        public void __DataBind__control301(object sender, System.EventArgs e) {
+            System.Web.UI.DataBoundLiteralControl target = ((System.Web.UI.DataBoundLiteralControl)(sender));
+            System.Web.UI.IDataItemContainer container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
+            target.SetDataBoundString(0, Convert.ToString(this.Eval("assets_no"), System.Globalization.CultureInfo.CurrentCulture));
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control300(System.Web.UI.Control __ctrl) {
+            System.Web.UI.DataBoundLiteralControl __ctrl1 = this.__BuildControl__control301();
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(__ctrl1);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TemplateField __BuildControl__control299() {
+            System.Web.UI.WebControls.TemplateField __ctrl = new System.Web.UI.WebControls.TemplateField();
+            __ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control300), null);
+            __ctrl.HeaderText = "Assets No";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.DataBoundLiteralControl __BuildControl__control304() {
+            System.Web.UI.DataBoundLiteralControl __ctrl = new System.Web.UI.DataBoundLiteralControl(2, 1);
+            __ctrl.TemplateControl = this;
+            __ctrl.SetStaticString(0, "\r\n                                            ");
+            __ctrl.SetStaticString(1, "\r\n                                        ");
+            __ctrl.DataBinding += this.__DataBind__control304;
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 48421, 68, false });
+            return __ctrl;
+        }
+        
+        public void __DataBind__control304(object sender, System.EventArgs e) {
+            System.Web.UI.DataBoundLiteralControl target = ((System.Web.UI.DataBoundLiteralControl)(sender));
+            System.Web.UI.IDataItemContainer container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
+            target.SetDataBoundString(0, Convert.ToString(this.Eval("iv_number"), System.Globalization.CultureInfo.CurrentCulture));
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control303(System.Web.UI.Control __ctrl) {
+            System.Web.UI.DataBoundLiteralControl __ctrl1 = this.__BuildControl__control304();
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(__ctrl1);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TemplateField __BuildControl__control302() {
+            System.Web.UI.WebControls.TemplateField __ctrl = new System.Web.UI.WebControls.TemplateField();
+            __ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control303), null);
+            __ctrl.HeaderText = "IV Number";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.DataBoundLiteralControl __BuildControl__control307() {
+            System.Web.UI.DataBoundLiteralControl __ctrl = new System.Web.UI.DataBoundLiteralControl(2, 1);
+            __ctrl.TemplateControl = this;
+            __ctrl.SetStaticString(0, "\r\n                                            ");
+            __ctrl.SetStaticString(1, "\r\n                                        ");
+            __ctrl.DataBinding += this.__DataBind__control307;
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 49371, 68, false });
+            return __ctrl;
+        }
+        
+        public void __DataBind__control307(object sender, System.EventArgs e) {
+            System.Web.UI.DataBoundLiteralControl target = ((System.Web.UI.DataBoundLiteralControl)(sender));
+            System.Web.UI.IDataItemContainer container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
+            target.SetDataBoundString(0, Convert.ToString(this.Eval("description"), System.Globalization.CultureInfo.CurrentCulture));
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control306(System.Web.UI.Control __ctrl) {
+            System.Web.UI.DataBoundLiteralControl __ctrl1 = this.__BuildControl__control307();
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(__ctrl1);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TemplateField __BuildControl__control305() {
+            System.Web.UI.WebControls.TemplateField __ctrl = new System.Web.UI.WebControls.TemplateField();
+            __ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control306), null);
+            __ctrl.HeaderText = "Description";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.DataBoundLiteralControl __BuildControl__control310() {
+            System.Web.UI.DataBoundLiteralControl __ctrl = new System.Web.UI.DataBoundLiteralControl(2, 1);
+            __ctrl.TemplateControl = this;
+            __ctrl.SetStaticString(0, "\r\n                                            ");
+            __ctrl.SetStaticString(1, "\r\n                                        ");
+            __ctrl.DataBinding += this.__DataBind__control310;
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 50321, 68, false });
+            return __ctrl;
+        }
+        
+        public void __DataBind__control310(object sender, System.EventArgs e) {
+            System.Web.UI.DataBoundLiteralControl target = ((System.Web.UI.DataBoundLiteralControl)(sender));
+            System.Web.UI.IDataItemContainer container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
+            target.SetDataBoundString(0, Convert.ToString(this.Eval("model"), System.Globalization.CultureInfo.CurrentCulture));
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control309(System.Web.UI.Control __ctrl) {
+            System.Web.UI.DataBoundLiteralControl __ctrl1 = this.__BuildControl__control310();
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(__ctrl1);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TemplateField __BuildControl__control308() {
+            System.Web.UI.WebControls.TemplateField __ctrl = new System.Web.UI.WebControls.TemplateField();
+            __ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control309), null);
+            __ctrl.HeaderText = "Model";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.DataBoundLiteralControl __BuildControl__control313() {
+            System.Web.UI.DataBoundLiteralControl __ctrl = new System.Web.UI.DataBoundLiteralControl(2, 1);
+            __ctrl.TemplateControl = this;
+            __ctrl.SetStaticString(0, "\r\n                                            ");
+            __ctrl.SetStaticString(1, "\r\n                                        ");
+            __ctrl.DataBinding += this.__DataBind__control313;
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 51271, 68, false });
+            return __ctrl;
+        }
+        
+        public void __DataBind__control313(object sender, System.EventArgs e) {
+            System.Web.UI.DataBoundLiteralControl target = ((System.Web.UI.DataBoundLiteralControl)(sender));
+            System.Web.UI.IDataItemContainer container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
+            target.SetDataBoundString(0, Convert.ToString(this.Eval("serial_no"), System.Globalization.CultureInfo.CurrentCulture));
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control312(System.Web.UI.Control __ctrl) {
+            System.Web.UI.DataBoundLiteralControl __ctrl1 = this.__BuildControl__control313();
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(__ctrl1);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TemplateField __BuildControl__control311() {
+            System.Web.UI.WebControls.TemplateField __ctrl = new System.Web.UI.WebControls.TemplateField();
+            __ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control312), null);
+            __ctrl.HeaderText = "SerialNo";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.DataBoundLiteralControl __BuildControl__control316() {
+            System.Web.UI.DataBoundLiteralControl __ctrl = new System.Web.UI.DataBoundLiteralControl(2, 1);
+            __ctrl.TemplateControl = this;
+            __ctrl.SetStaticString(0, "\r\n                                            ");
+            __ctrl.SetStaticString(1, "\r\n                                        ");
+            __ctrl.DataBinding += this.__DataBind__control316;
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 52221, 68, false });
+            return __ctrl;
+        }
+        
+        public void __DataBind__control316(object sender, System.EventArgs e) {
+            System.Web.UI.DataBoundLiteralControl target = ((System.Web.UI.DataBoundLiteralControl)(sender));
+            System.Web.UI.IDataItemContainer container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
+            target.SetDataBoundString(0, Convert.ToString(this.Eval("price"), System.Globalization.CultureInfo.CurrentCulture));
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control315(System.Web.UI.Control __ctrl) {
+            System.Web.UI.DataBoundLiteralControl __ctrl1 = this.__BuildControl__control316();
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(__ctrl1);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TemplateField __BuildControl__control314() {
+            System.Web.UI.WebControls.TemplateField __ctrl = new System.Web.UI.WebControls.TemplateField();
+            __ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control315), null);
+            __ctrl.HeaderText = "Price";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.DataBoundLiteralControl __BuildControl__control319() {
+            System.Web.UI.DataBoundLiteralControl __ctrl = new System.Web.UI.DataBoundLiteralControl(2, 1);
+            __ctrl.TemplateControl = this;
+            __ctrl.SetStaticString(0, "\r\n                                            ");
+            __ctrl.SetStaticString(1, "\r\n                                        ");
+            __ctrl.DataBinding += this.__DataBind__control319;
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 53171, 68, false });
+            return __ctrl;
+        }
+        
+        public void __DataBind__control319(object sender, System.EventArgs e) {
+            System.Web.UI.DataBoundLiteralControl target = ((System.Web.UI.DataBoundLiteralControl)(sender));
+            System.Web.UI.IDataItemContainer container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
+            target.SetDataBoundString(0, Convert.ToString(this.Eval("year_of_purchase"), System.Globalization.CultureInfo.CurrentCulture));
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control318(System.Web.UI.Control __ctrl) {
+            System.Web.UI.DataBoundLiteralControl __ctrl1 = this.__BuildControl__control319();
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(__ctrl1);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TemplateField __BuildControl__control317() {
+            System.Web.UI.WebControls.TemplateField __ctrl = new System.Web.UI.WebControls.TemplateField();
+            __ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control318), null);
+            __ctrl.HeaderText = "Year of Purchase";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.DataBoundLiteralControl __BuildControl__control322() {
+            System.Web.UI.DataBoundLiteralControl __ctrl = new System.Web.UI.DataBoundLiteralControl(2, 1);
+            __ctrl.TemplateControl = this;
+            __ctrl.SetStaticString(0, "\r\n                                            ");
+            __ctrl.SetStaticString(1, "\r\n                                        ");
+            __ctrl.DataBinding += this.__DataBind__control322;
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 54121, 68, false });
+            return __ctrl;
+        }
+        
+        public void __DataBind__control322(object sender, System.EventArgs e) {
+            System.Web.UI.DataBoundLiteralControl target = ((System.Web.UI.DataBoundLiteralControl)(sender));
+            System.Web.UI.IDataItemContainer container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
+            target.SetDataBoundString(0, Convert.ToString(this.Eval("year_of_pl"), System.Globalization.CultureInfo.CurrentCulture));
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control321(System.Web.UI.Control __ctrl) {
+            System.Web.UI.DataBoundLiteralControl __ctrl1 = this.__BuildControl__control322();
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(__ctrl1);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TemplateField __BuildControl__control320() {
+            System.Web.UI.WebControls.TemplateField __ctrl = new System.Web.UI.WebControls.TemplateField();
+            __ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control321), null);
+            __ctrl.HeaderText = "Year of PL";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.DataBoundLiteralControl __BuildControl__control325() {
+            System.Web.UI.DataBoundLiteralControl __ctrl = new System.Web.UI.DataBoundLiteralControl(2, 1);
+            __ctrl.TemplateControl = this;
+            __ctrl.SetStaticString(0, "\r\n                                            ");
+            __ctrl.SetStaticString(1, "\r\n                                        ");
+            __ctrl.DataBinding += this.__DataBind__control325;
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 55071, 68, false });
+            return __ctrl;
+        }
+        
+        public void __DataBind__control325(object sender, System.EventArgs e) {
+            System.Web.UI.DataBoundLiteralControl target = ((System.Web.UI.DataBoundLiteralControl)(sender));
+            System.Web.UI.IDataItemContainer container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
+            target.SetDataBoundString(0, Convert.ToString(this.Eval("year_of_pp"), System.Globalization.CultureInfo.CurrentCulture));
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control324(System.Web.UI.Control __ctrl) {
+            System.Web.UI.DataBoundLiteralControl __ctrl1 = this.__BuildControl__control325();
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(__ctrl1);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TemplateField __BuildControl__control323() {
+            System.Web.UI.WebControls.TemplateField __ctrl = new System.Web.UI.WebControls.TemplateField();
+            __ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control324), null);
+            __ctrl.HeaderText = "Year of pp";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.DataBoundLiteralControl __BuildControl__control328() {
+            System.Web.UI.DataBoundLiteralControl __ctrl = new System.Web.UI.DataBoundLiteralControl(2, 1);
+            __ctrl.TemplateControl = this;
+            __ctrl.SetStaticString(0, "\r\n                                            ");
+            __ctrl.SetStaticString(1, "\r\n                                        ");
+            __ctrl.DataBinding += this.__DataBind__control328;
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 56021, 68, false });
+            return __ctrl;
+        }
+        
+        public void __DataBind__control328(object sender, System.EventArgs e) {
+            System.Web.UI.DataBoundLiteralControl target = ((System.Web.UI.DataBoundLiteralControl)(sender));
+            System.Web.UI.IDataItemContainer container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
+            target.SetDataBoundString(0, Convert.ToString(this.Eval("building"), System.Globalization.CultureInfo.CurrentCulture));
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control327(System.Web.UI.Control __ctrl) {
+            System.Web.UI.DataBoundLiteralControl __ctrl1 = this.__BuildControl__control328();
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(__ctrl1);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TemplateField __BuildControl__control326() {
+            System.Web.UI.WebControls.TemplateField __ctrl = new System.Web.UI.WebControls.TemplateField();
+            __ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control327), null);
+            __ctrl.HeaderText = "Building";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.DataBoundLiteralControl __BuildControl__control331() {
+            System.Web.UI.DataBoundLiteralControl __ctrl = new System.Web.UI.DataBoundLiteralControl(2, 1);
+            __ctrl.TemplateControl = this;
+            __ctrl.SetStaticString(0, "\r\n                                            ");
+            __ctrl.SetStaticString(1, "\r\n                                        ");
+            __ctrl.DataBinding += this.__DataBind__control331;
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 56971, 68, false });
+            return __ctrl;
+        }
+        
+        public void __DataBind__control331(object sender, System.EventArgs e) {
+            System.Web.UI.DataBoundLiteralControl target = ((System.Web.UI.DataBoundLiteralControl)(sender));
+            System.Web.UI.IDataItemContainer container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
+            target.SetDataBoundString(0, Convert.ToString(this.Eval("floor"), System.Globalization.CultureInfo.CurrentCulture));
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control330(System.Web.UI.Control __ctrl) {
+            System.Web.UI.DataBoundLiteralControl __ctrl1 = this.__BuildControl__control331();
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(__ctrl1);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TemplateField __BuildControl__control329() {
+            System.Web.UI.WebControls.TemplateField __ctrl = new System.Web.UI.WebControls.TemplateField();
+            __ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control330), null);
+            __ctrl.HeaderText = "Floor";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.DataBoundLiteralControl __BuildControl__control334() {
+            System.Web.UI.DataBoundLiteralControl __ctrl = new System.Web.UI.DataBoundLiteralControl(2, 1);
+            __ctrl.TemplateControl = this;
+            __ctrl.SetStaticString(0, "\r\n                                            ");
+            __ctrl.SetStaticString(1, "\r\n                                        ");
+            __ctrl.DataBinding += this.__DataBind__control334;
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 57921, 68, false });
+            return __ctrl;
+        }
+        
+        public void __DataBind__control334(object sender, System.EventArgs e) {
+            System.Web.UI.DataBoundLiteralControl target = ((System.Web.UI.DataBoundLiteralControl)(sender));
+            System.Web.UI.IDataItemContainer container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
+            target.SetDataBoundString(0, Convert.ToString(this.Eval("warranty"), System.Globalization.CultureInfo.CurrentCulture));
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control333(System.Web.UI.Control __ctrl) {
+            System.Web.UI.DataBoundLiteralControl __ctrl1 = this.__BuildControl__control334();
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(__ctrl1);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TemplateField __BuildControl__control332() {
+            System.Web.UI.WebControls.TemplateField __ctrl = new System.Web.UI.WebControls.TemplateField();
+            __ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control333), null);
+            __ctrl.HeaderText = "Warranty";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.DataBoundLiteralControl __BuildControl__control337() {
+            System.Web.UI.DataBoundLiteralControl __ctrl = new System.Web.UI.DataBoundLiteralControl(2, 1);
+            __ctrl.TemplateControl = this;
+            __ctrl.SetStaticString(0, "\r\n                                          \r\n                                            ");
+            __ctrl.SetStaticString(1, "\r\n                                            \r\n                                        ");
+            __ctrl.DataBinding += this.__DataBind__control337;
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 58871, 155, false });
+            return __ctrl;
+        }
+        
+        public void __DataBind__control337(object sender, System.EventArgs e) {
+            System.Web.UI.DataBoundLiteralControl target = ((System.Web.UI.DataBoundLiteralControl)(sender));
+            System.Web.UI.IDataItemContainer container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
+            target.SetDataBoundString(0, Convert.ToString(this.LocalDateTime(this.Eval("warranty_start_date", "{0: dd/MM/yyyy}")), System.Globalization.CultureInfo.CurrentCulture));
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control336(System.Web.UI.Control __ctrl) {
             System.Web.UI.DataBoundLiteralControl __ctrl1 = this.__BuildControl__control337();
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
@@ -277,7 +742,7 @@ namespace ASP {
             __ctrl.ApplyStyleSheetSkin(this.Page);
             ((System.Web.UI.WebControls.LinkButton)(__ctrl)).ID = "btnDelete";
             ((System.Web.UI.WebControls.LinkButton)(__ctrl)).Text = "Delete";
-            ((System.Web.UI.WebControls.LinkButton)(__ctrl)).CommandName = "delete";
+            ((System.Web.UI.WebControls.LinkButton)(__ctrl)).CommandName = "Delete";
             ((System.Web.UI.WebControls.LinkButton)(__ctrl)).ForeColor = System.Drawing.Color.Blue;
             this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 67609, 100, false });
             return __ctrl;
@@ -513,6 +978,47 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl = new System.Web.UI.LiteralControl();
             ((System.Web.UI.LiteralControl)(__ctrl)).Text = "\r\n                                ";
             this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 69153, 34, true });
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControlHidden3() {
+            System.Web.UI.HtmlControls.HtmlInputHidden __ctrl = new System.Web.UI.HtmlControls.HtmlInputHidden();
+            this.Hidden3 = __ctrl;
+            ((System.Web.UI.HtmlControls.HtmlInputControl)(__ctrl)).Attributes["type"] = "hidden";
+            ((System.Web.UI.HtmlControls.HtmlInputControl)(__ctrl)).ID = "Hidden3";
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 69187, 51, false });
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControlHidden4() {
+            System.Web.UI.HtmlControls.HtmlInputHidden __ctrl = new System.Web.UI.HtmlControls.HtmlInputHidden();
+            this.Hidden4 = __ctrl;
+            ((System.Web.UI.HtmlControls.HtmlInputControl)(__ctrl)).Attributes["type"] = "hidden";
+            ((System.Web.UI.HtmlControls.HtmlInputControl)(__ctrl)).ID = "Hidden4";
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 69238, 51, false });
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Panel __BuildControlPanel1() {
+            System.Web.UI.WebControls.Panel __ctrl = new System.Web.UI.WebControls.Panel();
+            this.Panel1 = __ctrl;
+            __ctrl.ApplyStyleSheetSkin(this.Page);
+            ((System.Web.UI.WebControls.Panel)(__ctrl)).ID = "Panel1";
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 69289, 48, false });
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control370() {
+            System.Web.UI.LiteralControl __ctrl = new System.Web.UI.LiteralControl();
+            ((System.Web.UI.LiteralControl)(__ctrl)).Text = "\r\n                            </div>\r\n\t\t</div>\r\n\t<script type=\"text/javascript\">\r\n        function busyFunc() {\r\n" +
+                "            document.body.style.cursor = 'wait';\r\n            return true;\r\n        }\r\n" +
+                "        function onAsset(id) {\r\n            var list = document.getElementById('Hidden1');\r\n" +
+                "            list.value = list.value == '' ? id : list.value + ',' + id;\r\n        }\r\n\t</script>\r\n";
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 69337, 420, true });
             return __ctrl;
         }
     }

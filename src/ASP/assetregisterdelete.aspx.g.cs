@@ -44,6 +44,120 @@ namespace ASP {
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control56() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n\t\t\t\t\t\t<a href=\"javascript:;\" class=\"dropdown-toggle\">\r\n\t\t\t\t\t\t\t<span class=\"micon dw dw-apartment\"></span><span class=\"mtext\">Masters</span>\r\n\t\t\t\t\t\t</a>\r\n\t\t\t\t\t\t<ul class=\"submenu\">\r\n\t\t\t\t\t\t\t<li>");
+            object[] __pageInspectorTempVar57 = new object[5];
+            __pageInspectorTempVar57[0] = @__ctrl;
+            __pageInspectorTempVar57[1] = null;
+            __pageInspectorTempVar57[2] = 13738;
+            __pageInspectorTempVar57[3] = 208;
+            __pageInspectorTempVar57[4] = true;
+            __PageInspector_SetTraceData(__pageInspectorTempVar57);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control57() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("<span class=\"micon dw dw-edit2\">   Data Entry</span>");
+            object[] __pageInspectorTempVar58 = new object[5];
+            __pageInspectorTempVar58[0] = @__ctrl;
+            __pageInspectorTempVar58[1] = null;
+            __pageInspectorTempVar58[2] = 13998;
+            __pageInspectorTempVar58[3] = 52;
+            __pageInspectorTempVar58[4] = true;
+            __PageInspector_SetTraceData(__pageInspectorTempVar58);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlAnchor __BuildControlA1001() {
+            System.Web.UI.HtmlControls.HtmlAnchor @__ctrl;
+            System.Web.UI.LiteralControl __ctrl1;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlAnchor();
+            
+            this.A1001 = @__ctrl;
+            
+            @__ctrl.ID = "A1001";
+            @__ctrl.HRef = "#";
+            __ctrl1 = this.__BuildControl__control57();
+            @__ctrl.Controls.Add(__ctrl1);
+            object[] __pageInspectorTempVar59 = new object[5];
+            __pageInspectorTempVar59[0] = @__ctrl;
+            __pageInspectorTempVar59[1] = null;
+            __pageInspectorTempVar59[2] = 13946;
+            __pageInspectorTempVar59[3] = 108;
+            __pageInspectorTempVar59[4] = false;
+            __PageInspector_SetTraceData(__pageInspectorTempVar59);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control58() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("</li>\r\n                            <li>");
+            object[] __pageInspectorTempVar60 = new object[5];
+            __pageInspectorTempVar60[0] = @__ctrl;
+            __pageInspectorTempVar60[1] = null;
+            __pageInspectorTempVar60[2] = 14054;
+            __pageInspectorTempVar60[3] = 39;
+            __pageInspectorTempVar60[4] = true;
+            __PageInspector_SetTraceData(__pageInspectorTempVar60);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control59() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("<span class=\"micon dw dw-invoice\">   Report</span>");
+            object[] __pageInspectorTempVar61 = new object[5];
+            __pageInspectorTempVar61[0] = @__ctrl;
+            __pageInspectorTempVar61[1] = null;
+            __pageInspectorTempVar61[2] = 14153;
+            __pageInspectorTempVar61[3] = 50;
+            __pageInspectorTempVar61[4] = true;
+            __PageInspector_SetTraceData(__pageInspectorTempVar61);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlAnchor __BuildControlA1002() {
+            System.Web.UI.HtmlControls.HtmlAnchor @__ctrl;
+            System.Web.UI.LiteralControl __ctrl1;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlAnchor();
+            
+            this.A1002 = @__ctrl;
+            
+            @__ctrl.ID = "A1002";
+            @__ctrl.HRef = "#";
+            __ctrl1 = this.__BuildControl__control59();
+            @__ctrl.Controls.Add(__ctrl1);
+            object[] __pageInspectorTempVar62 = new object[5];
+            __pageInspectorTempVar62[0] = @__ctrl;
+            __pageInspectorTempVar62[1] = null;
+            __pageInspectorTempVar62[2] = 14093;
+            __pageInspectorTempVar62[3] = 114;
+            __pageInspectorTempVar62[4] = false;
+            __PageInspector_SetTraceData(__pageInspectorTempVar62);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control60() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("</li>\r\n\t\t\t\t\t\t\t\r\n\t\t\t\t\t\t\t\r\n\t\t\t\t\t\t</ul>\r\n\t\t\t\t\t");
+            object[] __pageInspectorTempVar63 = new object[5];
+            __pageInspectorTempVar63[0] = @__ctrl;
+            __pageInspectorTempVar63[1] = null;
+            __pageInspectorTempVar63[2] = 14207;
+            __pageInspectorTempVar63[3] = 43;
+            __pageInspectorTempVar63[4] = true;
+            __PageInspector_SetTraceData(__pageInspectorTempVar63);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control61() {
             System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.LiteralControl("\r\n\r\n                     ");
@@ -956,6 +1070,150 @@ namespace ASP {
             __pageInspectorTempVar56[3] = 138;
             __pageInspectorTempVar56[4] = false;
             __PageInspector_SetTraceData(__pageInspectorTempVar56);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlLi5() {
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
+            System.Web.UI.LiteralControl __ctrl1;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlGenericControl("li");
+            
+            this.Li5 = @__ctrl;
+            
+            @__ctrl.ID = "Li5";
+            @__ctrl.Attributes["class"] = "dropdown";
+            __ctrl1 = this.__BuildControl__control62();
+            @__ctrl.Controls.Add(__ctrl1);
+            System.Web.UI.HtmlControls.HtmlAnchor __ctrl2;
+            __ctrl2 = this.__BuildControlA555();
+            @__ctrl.Controls.Add(__ctrl2);
+            System.Web.UI.LiteralControl __ctrl3;
+            __ctrl3 = this.__BuildControl__control64();
+            @__ctrl.Controls.Add(__ctrl3);
+            System.Web.UI.HtmlControls.HtmlAnchor __ctrl4;
+            __ctrl4 = this.__BuildControlA556();
+            @__ctrl.Controls.Add(__ctrl4);
+            System.Web.UI.LiteralControl __ctrl5;
+            __ctrl5 = this.__BuildControl__control66();
+            @__ctrl.Controls.Add(__ctrl5);
+            System.Web.UI.HtmlControls.HtmlAnchor __ctrl6;
+            __ctrl6 = this.__BuildControlA557();
+            @__ctrl.Controls.Add(__ctrl6);
+            System.Web.UI.LiteralControl __ctrl7;
+            __ctrl7 = this.__BuildControl__control68();
+            @__ctrl.Controls.Add(__ctrl7);
+            System.Web.UI.HtmlControls.HtmlAnchor __ctrl8;
+            __ctrl8 = this.__BuildControlA558();
+            @__ctrl.Controls.Add(__ctrl8);
+            System.Web.UI.LiteralControl __ctrl9;
+            __ctrl9 = this.__BuildControl__control70();
+            @__ctrl.Controls.Add(__ctrl9);
+            System.Web.UI.HtmlControls.HtmlAnchor __ctrl10;
+            __ctrl10 = this.__BuildControlA559();
+            @__ctrl.Controls.Add(__ctrl10);
+            System.Web.UI.LiteralControl __ctrl11;
+            __ctrl11 = this.__BuildControl__control72();
+            @__ctrl.Controls.Add(__ctrl11);
+            System.Web.UI.HtmlControls.HtmlAnchor __ctrl12;
+            __ctrl12 = this.__BuildControlA560();
+            @__ctrl.Controls.Add(__ctrl12);
+            System.Web.UI.LiteralControl __ctrl13;
+            __ctrl13 = this.__BuildControl__control74();
+            @__ctrl.Controls.Add(__ctrl13);
+            System.Web.UI.HtmlControls.HtmlAnchor __ctrl14;
+            __ctrl14 = this.__BuildControlA561();
+            @__ctrl.Controls.Add(__ctrl14);
+            System.Web.UI.LiteralControl __ctrl15;
+            __ctrl15 = this.__BuildControl__control76();
+            @__ctrl.Controls.Add(__ctrl15);
+            System.Web.UI.HtmlControls.HtmlAnchor __ctrl16;
+            __ctrl16 = this.__BuildControlA562();
+            @__ctrl.Controls.Add(__ctrl16);
+            System.Web.UI.LiteralControl __ctrl17;
+            __ctrl17 = this.__BuildControl__control78();
+            @__ctrl.Controls.Add(__ctrl17);
+            System.Web.UI.HtmlControls.HtmlAnchor __ctrl18;
+            __ctrl18 = this.__BuildControlA563();
+            @__ctrl.Controls.Add(__ctrl18);
+            System.Web.UI.LiteralControl __ctrl19;
+            __ctrl19 = this.__BuildControl__control80();
+            @__ctrl.Controls.Add(__ctrl19);
+            System.Web.UI.HtmlControls.HtmlAnchor __ctrl20;
+            __ctrl20 = this.__BuildControlA564();
+            @__ctrl.Controls.Add(__ctrl20);
+            System.Web.UI.LiteralControl __ctrl21;
+            __ctrl21 = this.__BuildControl__control82();
+            @__ctrl.Controls.Add(__ctrl21);
+            System.Web.UI.HtmlControls.HtmlAnchor __ctrl22;
+            __ctrl22 = this.__BuildControlA565();
+            @__ctrl.Controls.Add(__ctrl22);
+            System.Web.UI.LiteralControl __ctrl23;
+            __ctrl23 = this.__BuildControl__control84();
+            @__ctrl.Controls.Add(__ctrl23);
+            System.Web.UI.HtmlControls.HtmlAnchor __ctrl24;
+            __ctrl24 = this.__BuildControlA566();
+            @__ctrl.Controls.Add(__ctrl24);
+            System.Web.UI.LiteralControl __ctrl25;
+            __ctrl25 = this.__BuildControl__control86();
+            @__ctrl.Controls.Add(__ctrl25);
+            System.Web.UI.HtmlControls.HtmlAnchor __ctrl26;
+            __ctrl26 = this.__BuildControlA567();
+            @__ctrl.Controls.Add(__ctrl26);
+            System.Web.UI.LiteralControl __ctrl27;
+            __ctrl27 = this.__BuildControl__control88();
+            @__ctrl.Controls.Add(__ctrl27);
+            System.Web.UI.HtmlControls.HtmlAnchor __ctrl28;
+            __ctrl28 = this.__BuildControlA568();
+            @__ctrl.Controls.Add(__ctrl28);
+            System.Web.UI.LiteralControl __ctrl29;
+            __ctrl29 = this.__BuildControl__control90();
+            @__ctrl.Controls.Add(__ctrl29);
+            System.Web.UI.HtmlControls.HtmlAnchor __ctrl30;
+            __ctrl30 = this.__BuildControlA569();
+            @__ctrl.Controls.Add(__ctrl30);
+            System.Web.UI.LiteralControl __ctrl31;
+            __ctrl31 = this.__BuildControl__control92();
+            @__ctrl.Controls.Add(__ctrl31);
+            System.Web.UI.HtmlControls.HtmlAnchor __ctrl32;
+            __ctrl32 = this.__BuildControlA570();
+            @__ctrl.Controls.Add(__ctrl32);
+            System.Web.UI.LiteralControl __ctrl33;
+            __ctrl33 = this.__BuildControl__control94();
+            @__ctrl.Controls.Add(__ctrl33);
+            System.Web.UI.HtmlControls.HtmlAnchor __ctrl34;
+            __ctrl34 = this.__BuildControlA571();
+            @__ctrl.Controls.Add(__ctrl34);
+            System.Web.UI.LiteralControl __ctrl35;
+            __ctrl35 = this.__BuildControl__control96();
+            @__ctrl.Controls.Add(__ctrl35);
+            System.Web.UI.HtmlControls.HtmlAnchor __ctrl36;
+            __ctrl36 = this.__BuildControlA572();
+            @__ctrl.Controls.Add(__ctrl36);
+            System.Web.UI.LiteralControl __ctrl37;
+            __ctrl37 = this.__BuildControl__control98();
+            @__ctrl.Controls.Add(__ctrl37);
+            object[] __pageInspectorTempVar64 = new object[5];
+            __pageInspectorTempVar64[0] = @__ctrl;
+            __pageInspectorTempVar64[1] = null;
+            __pageInspectorTempVar64[2] = 14280;
+            __pageInspectorTempVar64[3] = 2963;
+            __pageInspectorTempVar64[4] = false;
+            __PageInspector_SetTraceData(__pageInspectorTempVar64);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control98() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("</li>\r\n\t\t\t\t\t\t</ul>\r\n\t\t\t\t\t");
+            object[] __pageInspectorTempVar65 = new object[5];
+            __pageInspectorTempVar65[0] = @__ctrl;
+            __pageInspectorTempVar65[1] = null;
+            __pageInspectorTempVar65[2] = 17242;
+            __pageInspectorTempVar65[3] = 1;
+            __pageInspectorTempVar65[4] = true;
+            __PageInspector_SetTraceData(__pageInspectorTempVar65);
             return @__ctrl;
         }
     }

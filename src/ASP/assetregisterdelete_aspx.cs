@@ -4,7 +4,6 @@ namespace ASP {
     using System.Resources;
     using System.Web;
     using System.Web.DynamicData;
-    using System.Web.HtmlControls;
     using System.Web.Http;
     using System.Web.Mvc;
     using System.Web.Optimization;
@@ -1487,6 +1486,38 @@ namespace ASP {
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void @__BuildControl__control291(System.Web.UI.Control __ctrl) {
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            
+            #line 242 "D:\All Projects\Sydalin2\SYBEVAN_DataAnalysis\assetregisterdelete.aspx"
+            global::System.Web.UI.DataBoundLiteralControl __ctrl1;
+            __ctrl1 = this.@__BuildControl__control292();
+            
+            #line default
+            #line hidden
+            @__parser.AddParsedSubObject(__ctrl1);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TemplateField @__BuildControl__control290() {
+            global::System.Web.UI.WebControls.TemplateField @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TemplateField();
+            
+            #line 240 "D:\All Projects\Sydalin2\SYBEVAN_DataAnalysis\assetregisterdelete.aspx"
+            @__ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(this.@__BuildControl__control291, null);
+            
+            #line default
+            #line hidden
+            
+            #line 240 "D:\All Projects\Sydalin2\SYBEVAN_DataAnalysis\assetregisterdelete.aspx"
+            @__ctrl.HeaderText = "Tagging No";
+            
+            #line default
+            #line hidden
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.DataBoundLiteralControl @__BuildControl__control292() {
             System.Web.UI.DataBoundLiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.DataBoundLiteralControl(2, 1);
@@ -1518,6 +1549,24 @@ namespace ASP {
                         68,
                         false});
             return @__ctrl;
+        }
+        
+        public void __DataBind__control292(object sender, System.EventArgs e) {
+            
+            #line 242 "D:\All Projects\Sydalin2\SYBEVAN_DataAnalysis\assetregisterdelete.aspx"
+            System.Web.UI.DataBoundLiteralControl target;
+            target = ((System.Web.UI.DataBoundLiteralControl)(sender));
+            
+            #line default
+            #line hidden
+            
+            #line 242 "D:\All Projects\Sydalin2\SYBEVAN_DataAnalysis\assetregisterdelete.aspx"
+            System.Web.UI.IDataItemContainer Container;
+            Container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
+            
+            #line default
+            #line hidden
+            target.SetDataBoundString(0, System.Convert.ToString(this.Eval("tagging_no"), System.Globalization.CultureInfo.CurrentCulture));
         }
     }
 }

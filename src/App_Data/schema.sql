@@ -1,0 +1,65 @@
+-- The tables of the asset register delete page (SQLite).
+CREATE TABLE users (
+    username TEXT PRIMARY KEY,
+    password TEXT NOT NULL,
+    staff_name TEXT NOT NULL,
+    section_id TEXT,
+    section_code TEXT,
+    role TEXT
+);
+
+CREATE TABLE asset_register (
+    slno INTEGER PRIMARY KEY,
+    tagging_no TEXT,
+    record_id TEXT,
+    category TEXT,
+    assets_no TEXT,
+    iv_number TEXT,
+    description TEXT,
+    model TEXT,
+    serial_no TEXT,
+    price NUMERIC,
+    year_of_purchase TEXT,
+    year_of_pl TEXT,
+    year_of_pp TEXT,
+    building TEXT,
+    floor TEXT,
+    warranty TEXT,
+    warranty_start_date DATE,
+    warranty_end_date DATE,
+    under_amc TEXT,
+    amc_start_date DATE,
+    amc_end_date DATE,
+    last_service_done_through TEXT,
+    last_service_done_date DATE,
+    functional_status TEXT
+);
+
+CREATE TABLE asset_register_delete_archive (
+    slno INTEGER NOT NULL,
+    tagging_no TEXT,
+    record_id TEXT,
+    category TEXT,
+    assets_no TEXT,
+    iv_number TEXT,
+    description TEXT,
+    model TEXT,
+    serial_no TEXT,
+    price NUMERIC,
+    year_of_purchase TEXT,
+    year_of_pl TEXT,
+    year_of_pp TEXT,
+    building TEXT,
+    floor TEXT,
+    warranty TEXT,
+    warranty_start_date DATE,
+    warranty_end_date DATE,
+    under_amc TEXT,
+    amc_start_date DATE,
+    amc_end_date DATE,
+    last_service_done_through TEXT,
+    last_service_done_date DATE,
+    functional_status TEXT,
+    deleted_by TEXT,
+    deleted_on DATETIME
+);
