@@ -18,9 +18,8 @@ namespace sybevan
         protected void btnValidatePassword_Click(object sender, EventArgs e)
         {
             ObjGenSql = new GeneralOperation();
-            DataTable dt = ObjGenSql.GetDataTable("SELECT username FROM users WHERE username = @username AND password = @password",
-                new SqliteParameter("@username", Session["Username"].ToString()), new SqliteParameter("@password", txtDeletePassword.Text));
-            if (txtDeletePassword.Text == "" || dt.Rows.Count == 0)
+            if (txtDeletePassword.Text == "" || ObjGenSql.GetDataTable("SELECT username FROM users WHERE username = @username AND password = @password",
+                new SqliteParameter("@username", Session["Username"].ToString()), new SqliteParameter("@password", txtDeletePassword.Text)).Rows.Count == 0)
             {
                 lblSaveErrorMsg.Text = "Invalid Password";
                 return;
