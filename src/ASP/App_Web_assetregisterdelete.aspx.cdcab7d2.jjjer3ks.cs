@@ -196,14 +196,13 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl @__BuildControl__control7() {
             System.Web.UI.LiteralControl @__ctrl;
-            // Fixed text placed between the title and the viewport meta. It carries an svg start
-            // tag and an HTML comment as raw markup.
+            // Fixed text placed between the title and the viewport meta. It carries an HTML
+            // comment as raw markup.
             @__ctrl = new System.Web.UI.LiteralControl(@"
 
 	
 	
 	
-	<svg xmlns=""http://www.w3.org/2000/svg"" width=""16"" height=""16"" fill=""currentColor"" class=""bi bi-alarm"" viewBox=""0 0 16 16"">
   
 	<!-- Mobile Specific Metas -->
 	");
