@@ -59,7 +59,7 @@ namespace sybevan
                 if (table.Columns.Contains("IV Number"))
                     html += "<th>IV Number</th>";
 
-                if (table.Columns.Contains("Model"))
+                if (table.Columns.Contains("Description"))
                     html += "<th>Description</th>";
 
                 if (table.Columns.Contains("Model"))
@@ -124,8 +124,8 @@ namespace sybevan
                     if (table.Columns.Contains("IV Number"))
                         html += "<td>" + Cell(dr["IV Number"]) + "</td>";
 
-                    if (table.Columns.Contains("Model"))
-                        html += "<td>" + Cell(dr["Model"]) + "</td>";
+                    if (table.Columns.Contains("Description"))
+                        html += "<td>" + Cell(dr["Description"]) + "</td>";
 
                     if (table.Columns.Contains("Model"))
                         html += "<td>" + Cell(dr["Model"]) + "</td>";

@@ -142,6 +142,7 @@ namespace sybevan.Tests
             Assert.Equal("TG-B1", Assert.Single(archive.Rows.Cast<DataRow>())["Tagging No"]);
             Assert.Equal(4L, archive.Rows[0]["ItemID"]);
             Assert.Equal("Block B", archive.Rows[0]["Location"]);
+            Assert.Equal("Laptop", archive.Rows[0]["Description"]);
         }
 
         [Fact]

@@ -54,7 +54,7 @@ namespace sybevan.Models
             parameters.Add(new SqliteParameter("@location", location));
             parameters.Add(new SqliteParameter("@year", year));
             string strSql = "SELECT slno AS \"ItemID\", tagging_no AS \"Tagging No\", record_id AS \"Record ID\", category AS \"Category\", " +
-                "assets_no AS \"Assets No\", iv_number AS \"IV Number\", model AS \"Model\", serial_no AS \"SerialNo\", price AS \"Price\", " +
+                "assets_no AS \"Assets No\", iv_number AS \"IV Number\", description AS \"Description\", model AS \"Model\", serial_no AS \"SerialNo\", price AS \"Price\", " +
                 "year_of_purchase AS \"Year of Purchase\", year_of_pl AS \"Year of PL\", year_of_pp AS \"Year of pp\", " +
                 "building AS \"Location\", warranty AS \"Warranty\" FROM asset_register_delete_archive " +
                 "WHERE building = @location AND strftime('%Y', deleted_on) = @year";
