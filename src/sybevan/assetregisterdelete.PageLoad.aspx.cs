@@ -34,7 +34,7 @@ namespace sybevan
         {
 
 
-            var table = HeaderAction();
+            var table = GetAssetRegisterDeleteArchive();
 
             if (table != null && table.Rows.Count > 0)
             {
@@ -96,14 +96,14 @@ namespace sybevan
                 foreach (DataRow dr in table.Rows)
                 {
                     i = i + 1;
-                    var id1 = string.Format("{0}", dr["ItemID"]);
+                    var itemId = string.Format("{0}", dr["ItemID"]);
                     html += "<tr>";
                     html += "<td>" + i + "</td>";
 
 
 
                     html += "<td>" +
-                            "<a href=\"javascript:onAsset('" + HttpUtility.HtmlAttributeEncode(HttpUtility.JavaScriptStringEncode(id1).Replace("%", "%25")) + "')\"><b> Select </b></a>" +
+                            "<a href=\"javascript:onAsset('" + HttpUtility.HtmlAttributeEncode(HttpUtility.JavaScriptStringEncode(itemId).Replace("%", "%25")) + "')\"><b> Select </b></a>" +
                             "</td>";
 
 
@@ -167,12 +167,12 @@ namespace sybevan
             return HttpUtility.HtmlEncode(Convert.ToString(value));
         }
 
-        public DataTable HeaderAction()
+        public DataTable GetAssetRegisterDeleteArchive()
         {
             string strSectionID = Session["SectionID"].ToString();
             string strLocation = Session["SectionCode"].ToString();
             string role = Session["Role"].ToString();
-            string selectedlist4 = Hidden1.Value;
+            string selectedlist = Hidden1.Value;
             string locationname = Hidden2.Value;
             string year = Hidden3.Value;
             string Category = Hidden4.Value;
@@ -186,7 +186,7 @@ namespace sybevan
 
             if (locationname != "" && year != "")
             {
-                dt = da.GetAssetRegisterDeleteArchive(selectedlist4, locationname, year, Category);
+                dt = da.GetAssetRegisterDeleteArchive(selectedlist, locationname, year, Category);
 
             }
            
