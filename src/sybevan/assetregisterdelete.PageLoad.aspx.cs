@@ -169,9 +169,6 @@ namespace sybevan
 
         public DataTable GetAssetRegisterDeleteArchive()
         {
-            string strSectionID = Session["SectionID"].ToString();
-            string strLocation = Session["SectionCode"].ToString();
-            string role = Session["Role"].ToString();
             string selectedlist = Hidden1.Value;
             string locationname = Hidden2.Value;
             string year = Hidden3.Value;
